@@ -1,0 +1,17 @@
+using System.Data;
+
+namespace Common
+{
+    /// <summary>
+    /// DataSet holding the table built by Schema.acunicode, defined only there.
+    /// </summary>
+    public class AcUnicodeDS : DataSet
+    {
+        public AcUnicodeDS()
+        {
+            Schema Schema = new Schema();
+            Tables.Add(Schema.acunicode());
+        }
+
+    }
+}
