@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 
 namespace Common
@@ -25,6 +26,13 @@ namespace Common
 		public ErrorData() 
 		{
 			BuildDataTables();
+		}
+
+		/// <summary>
+		/// Reads the tables and rows back from a serialized error set.
+		/// </summary>
+		protected ErrorData(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
 		}
 
 

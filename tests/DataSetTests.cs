@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace Common.Tests
@@ -80,5 +81,24 @@ namespace Common.Tests
             Assert.Equal(0, row.MIDelete);
         }
 
+        [Fact]
+        public void ErrorDataSurvivesBinaryRoundTrip()
+        {
+            ErrorData errors = new ErrorData();
+            DataTable table = errors.Tables[ErrorData.ERROR_TABLE];
+            table.Rows.Add("E1", "Amount is over the limit", (int)ResponseTypeEnum.yesornowarning, "100", 1);
+            table.Rows.Add("E2", "Account is missing", (int)ResponseTypeEnum.okrestrict, "");
+
+            MemoryStream stream = new MemoryStream();
+            BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Serialize(stream, errors);
+            stream.Position = 0;
+            ErrorData read = (ErrorData)formatter.Deserialize(stream);
+
+            DataRowCollection rows = read.Tables[ErrorData.ERROR_TABLE].Rows;
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new object[] { "E1", "Amount is over the limit", 2, "100", 1 }, rows[0].ItemArray);
+            Assert.Equal(new object[] { "E2", "Account is missing", 1, "", 0 }, rows[1].ItemArray);
+        }
     }
 }
