@@ -1328,6 +1328,9 @@ namespace Common {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+                // Schema.logmast hands this table to untyped sets, whose Clone, Copy and GetChanges
+                // build its columns anew without calling InitVars.
+                this.Columns.CollectionChanged += delegate { this.InitVars(); };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

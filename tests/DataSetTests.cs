@@ -46,6 +46,9 @@ namespace Common.Tests
 
             Assert.Equal(1, voucher.Tables["LogMast"].Rows.Count);
             Assert.Empty(loc.Tables["LogMast"].Rows);
+
+            DataSet copy = voucher.Copy();
+            Assert.Equal("saved", ((MenuItemDS.LogMastDataTable)copy.Tables["LogMast"])[0].LogDesc);
         }
 
         [Fact]
