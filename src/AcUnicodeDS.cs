@@ -9,8 +9,8 @@ namespace Common
     {
         public AcUnicodeDS()
         {
-            Schema Schema = new Schema();
-            Tables.Add(Schema.acunicode());
+            Schema sc = new Schema();
+            Tables.Add(sc.acunicode());
         }
 
     }

@@ -9,8 +9,8 @@ namespace Common
     {
         public LangDictDS()
         {
-            Schema Schema = new Schema();
-            Tables.Add(Schema.langDict());
+            Schema sc = new Schema();
+            Tables.Add(sc.langDict());
         }
 
     }
