@@ -7,11 +7,11 @@ namespace Common.Model
     public class Permission
     {
         //for user rights
-        int _mSelect;
         /// <summary>
         /// The right flags default to 0 when unset, so a new Permission grants nothing until each
         /// flag is assigned.
         /// </summary>
+        int _mSelect;
         int _mDelete;
         int _mInsert;
         int _mModify;
